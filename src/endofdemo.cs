@@ -1,0 +1,10 @@
+using UnityEngine;
+
+public class endofdemo : MonoBehaviour {
+/// <summary>
+/// Any entering collider loads the end scene, because no tag is checked.
+/// </summary>
+public virtual void OnTriggerEnter(Collider Player) {
+Application.LoadLevel ("endofdemo");
+}
+}

@@ -1,0 +1,23 @@
+using UnityEngine;
+
+public class gfdshtgs : MonoBehaviour {
+
+public talapartt thing;
+
+
+
+// Use this for initialization
+public gfdshtgs() {
+thing = (talapartt)GetComponent(typeof(talapartt));
+
+}
+
+
+/// <summary>
+/// Reloads the current scene by index, which resets everything in it.
+/// </summary>
+public virtual void OnTriggerEnter() {
+Application.LoadLevel(Application.loadedLevel);
+}
+
+}

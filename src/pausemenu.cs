@@ -1,0 +1,21 @@
+using UnityEngine;
+
+public class pausemenu : MonoBehaviour {
+
+public bool paused;
+
+/// <summary>
+/// With timeScale at 0, deltaTime motion stops, but Update and key input still run.
+/// </summary>
+public virtual void Update () {
+bool x = true;
+		if (Input.GetKeyDown ("p") && paused == false) {
+			paused = true;
+			Time.timeScale = 0;
+		}
+		else if (Input.GetKeyDown ("p") && paused == x) {
+			paused = false;
+			Time.timeScale = 1;
+		}
+	}
+}

@@ -1,0 +1,33 @@
+using UnityEngine;
+
+public class shootcannon : MonoBehaviour{
+public shootb0ss shoot;
+public crates cratething;
+
+public GameObject noammotext;
+public GameObject Blanc;
+
+public shootcannon() {
+shoot = (shootb0ss)GetComponent(typeof(shootb0ss));
+cratething = (crates)GetComponent(typeof(crates));
+}
+
+public virtual void Start()
+{
+	
+	
+}
+
+/// <summary>
+/// When Blanc is tagged Player, this fires if cratething.abletoshoot is true; otherwise noammotext
+/// plays noammo.
+/// </summary>
+public virtual void OntriggerEnter() {
+bool x = true;
+if(Blanc.tag == "Player") {
+if (cratething.abletoshoot == x){
+shoot.Update();}
+	if (cratething.abletoshoot == false) {noammotext.GetComponent<Animation>().Play ("noammo");}
+}
+}
+}
