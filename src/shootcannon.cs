@@ -22,11 +22,11 @@ public virtual void Start()
 /// When Blanc is tagged Player, this fires if cratething.abletoshoot is true; otherwise noammotext
 /// plays noammo.
 /// </summary>
-public virtual void OntriggerEnter() {
+public virtual void OnTriggerEnter() {
 bool x = true;
 if(Blanc.tag == "Player") {
 if (cratething.abletoshoot == x){
-shoot.Update();}
+shoot.BossKill();}
 	if (cratething.abletoshoot == false) {noammotext.GetComponent<Animation>().Play ("noammo");}
 }
 }
