@@ -38,9 +38,10 @@ public class JobTests {
 
 	[Fact]
 	public void TriggerPlaysClips() {
-		Assert.Equal(new[] { "door plays lightbutton", "door plays lightbuttondown" },
-			Lines("door", "lightbutton", "enter:Enemies", "enter:Player", "exit:Enemies", "exit:Player"));
-		Assert.Equal(new[] { "portal plays portal" }, Lines("portal", "openportal", "enter:Player", "enter:bomb"));
+		Assert.Empty(Lines("door", "lightbutton", "enter:Enemies", "exit:Enemies"));
+		Assert.Equal(new[] { "door plays lightbutton", "door plays lightbuttondown" }, Lines("door", "lightbutton", "enter:Player", "exit:Player"));
+		Assert.Empty(Lines("portal", "openportal", "enter:Player"));
+		Assert.Equal(new[] { "portal plays portal" }, Lines("portal", "openportal", "enter:bomb"));
 	}
 
 	[Fact]
@@ -50,7 +51,8 @@ public class JobTests {
 
 	[Fact]
 	public void HatOnKey() {
-		Assert.Equal(new[] { "hatholder plays duckhaton" }, Lines("hatholder plays", "duckon", "key:V", "key:C"));
+		Assert.Empty(Lines("hatholder plays", "duckon", "key:V"));
+		Assert.Equal(new[] { "hatholder plays duckhaton" }, Lines("hatholder plays", "duckon", "key:C"));
 	}
 
 	[Fact]
@@ -73,7 +75,7 @@ public class JobTests {
 
 	[Fact]
 	public void MusicSwaps() {
-		Assert.Equal(new[] { "Songs plays audio", "Songs volume 1", "Songs2 volume 0" }, Lines("Songs", "muss", "enter:Enemies", "enter:Player"));
+		Assert.Equal(new[] { "Songs plays audio", "Songs volume 1", "Songs2 volume 0" }, Lines("Songs", "muss", "enter:Player"));
 		Assert.Equal(new[] { "Songs volume 0", "Songs2 volume 1" }, Lines("Songs", "muss2", "enter:Player"));
 	}
 
