@@ -85,7 +85,7 @@ public class Transform : Component {
 
 	public void LookAt(Transform target) {
 		var d = target.position - position;
-		float length = MathF.Sqrt(d.x * d.x + d.y * d.y + d.z * d.z);
+		float length = d.numerics.Length();
 		if (length == 0) return;
 		rotation = Quaternion.Euler(-MathF.Asin(d.y / length) * 180 / MathF.PI, MathF.Atan2(d.x, d.z) * 180 / MathF.PI, 0);
 	}
