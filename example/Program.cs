@@ -21,7 +21,8 @@ static class Program {
 		foreach (var t in new[] { typeof(Animation), typeof(AudioSource), typeof(Renderer), typeof(Collider) }.Concat(types))
 			host.AddComponent(t);
 		foreach (var script in host.components.OfType<MonoBehaviour>().ToList()) Fill(host, script);
-		foreach (var g in GameObject.scene.ToList()) g.SendMessage("Start");
+		foreach (var message in new[] { "Awake", "Start" })
+			foreach (var g in GameObject.scene.ToList()) g.SendMessage(message);
 
 		foreach (var step in args.Skip(names.Length)) {
 			var colon = step.IndexOf(':');

@@ -7,7 +7,7 @@ public talapartt thing;
 
 
 // Use this for initialization
-public gfdshtgs() {
+public virtual void Awake() {
 thing = (talapartt)GetComponent(typeof(talapartt));
 
 }

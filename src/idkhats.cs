@@ -7,7 +7,7 @@ public bool ShootFireballs;
 public buyingstuff isBought;
 public GameObject NO;
 
-public idkhats() {
+public virtual void Awake() {
 isBought = (buyingstuff)GetComponent(typeof(buyingstuff));
 }
 

@@ -7,7 +7,7 @@ public crates cratething;
 public GameObject noammotext;
 public GameObject Blanc;
 
-public shootcannon() {
+public virtual void Awake() {
 shoot = (shootb0ss)GetComponent(typeof(shootb0ss));
 cratething = (crates)GetComponent(typeof(crates));
 }

@@ -53,6 +53,7 @@ public class JobTests {
 	public void HatOnKey() {
 		Assert.Empty(Lines("hatholder plays", "duckon", "key:V"));
 		Assert.Equal(new[] { "hatholder plays duckhaton" }, Lines("hatholder plays", "duckon", "key:C"));
+		Assert.Equal(new[] { "hatholder plays putonhat", "hatholder plays duckhatoff" }, Lines("hatholder plays", "duckhaton", "key:Z"));
 	}
 
 	[Fact]

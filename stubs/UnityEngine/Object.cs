@@ -59,9 +59,8 @@ public class Component : Object {
 	public string tag => gameObject.tag;
 	public override string name { get => gameObject.name; set => gameObject.name = value; }
 
-	// Null while the component is not on an object yet, as in a script's constructor.
-	public T GetComponent<T>() where T : Component => gameObject?.GetComponent<T>();
-	public Component GetComponent(Type type) => gameObject?.GetComponent(type);
+	public T GetComponent<T>() where T : Component => gameObject.GetComponent<T>();
+	public Component GetComponent(Type type) => gameObject.GetComponent(type);
 
 	internal Component CopyTo(GameObject owner) {
 		var c = (Component)MemberwiseClone();
