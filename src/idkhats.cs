@@ -31,8 +31,7 @@ public virtual void OnTriggerEnter(Collider Other) {
 /// Once bought, C plays the wizardhat clip; before that, C spawns NO here.
 /// </summary>
 public virtual void Update () {
-bool x = true;
-if (buyingstuff.isBought == x) {
+if (buyingstuff.isBought == true) {
 	if (Input.GetKeyDown (KeyCode.C)) {fireball.GetComponent<Animation>().Play ("wizardhat");
 	}
 }

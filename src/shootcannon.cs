@@ -23,9 +23,8 @@ public virtual void Start()
 /// plays noammo.
 /// </summary>
 public virtual void OnTriggerEnter() {
-bool x = true;
 if(Blanc.tag == "Player") {
-if (cratething.abletoshoot == x){
+if (cratething.abletoshoot == true){
 shoot.BossKill();}
 	if (cratething.abletoshoot == false) {noammotext.GetComponent<Animation>().Play ("noammo");}
 }
