@@ -4,7 +4,7 @@ public class endofdemo : MonoBehaviour {
 /// <summary>
 /// Any entering collider loads the end scene, because no tag is checked.
 /// </summary>
-public virtual void OnTriggerEnter(Collider Player) {
+public virtual void OnTriggerEnter(Collider other) {
 Application.LoadLevel ("endofdemo");
 }
 }
